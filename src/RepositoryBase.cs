@@ -1,0 +1,9 @@
+namespace CaldeDor.Repositories
+{
+	/// <summary>
+	/// Base class of repositories.
+	/// </summary>
+	public abstract class RepositoryBase
+	{
+	}
+}
